@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+using System.Text;
+using System.Text.Json.Serialization;
+using System.Runtime.Serialization;
+namespace VelraLio.Model {
+    [DataContract]
+    public class PartesRelacionadasResponse
+    {
+        [DataMember(Name="cdErroInterno", EmitDefaultValue=false)]
+        [JsonPropertyName("cdErroInterno")]
+        public int? CdErroInterno { get; set; }
+        [DataMember(Name="dataHoraFalha", EmitDefaultValue=false)]
+        [JsonPropertyName("dataHoraFalha")]
+        public string DataHoraFalha { get; set; }
+        [DataMember(Name="dataHoraSucesso", EmitDefaultValue=false)]
+        [JsonPropertyName("dataHoraSucesso")]
+        public string DataHoraSucesso { get; set; }
+        [DataMember(Name="listaMensagens", EmitDefaultValue=false)]
+        [JsonPropertyName("listaMensagens")]
+        public List<string> ListaMensagens { get; set; }
+        [DataMember(Name="partesRelacionadas", EmitDefaultValue=false)]
+        [JsonPropertyName("partesRelacionadas")]
+        public List<ParteRelacionadaDTO> PartesRelacionadas { get; set; }
+        
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class PartesRelacionadasResponse {\n");
+            
+            sb.Append("  CdErroInterno: ").Append(CdErroInterno).Append("\n");
+            sb.Append("  DataHoraFalha: ").Append(DataHoraFalha).Append("\n");
+            sb.Append("  DataHoraSucesso: ").Append(DataHoraSucesso).Append("\n");
+            sb.Append("  ListaMensagens: ").Append(ListaMensagens).Append("\n");
+            sb.Append("  PartesRelacionadas: ").Append(PartesRelacionadas).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+    }
+}

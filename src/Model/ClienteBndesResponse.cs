@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using System.Text;
+using System.Text.Json.Serialization;
+
+namespace VelraLio.Model 
+{
+    [DataContract]
+    public class ClienteBndesResponse 
+    { 
+        /// <summary>
+        /// Gets or Sets CdErroInterno
+        /// </summary>
+        [DataMember(Name="cdErroInterno", EmitDefaultValue=false)]
+        [JsonPropertyName("cdErroInterno")]
+        public int? CdErroInterno { get; set; }
+    
+        /// <summary>
+        /// Gets or Sets ClienteBndes
+        /// </summary>
+        [DataMember(Name="clienteBndes", EmitDefaultValue=false)]
+        [JsonPropertyName("clienteBndes")]
+        public ClienteBndesInformacoesRequest ClienteBndes { get; set; }
+    
+        /// <summary>
+        /// Gets or Sets DataHoraFalha
+        /// </summary>
+        [DataMember(Name="dataHoraFalha", EmitDefaultValue=false)]
+        [JsonPropertyName("dataHoraFalha")]
+        public string DataHoraFalha { get; set; }
+    
+        /// <summary>
+        /// Gets or Sets DataHoraSucesso
+        /// </summary>
+        [DataMember(Name="dataHoraSucesso", EmitDefaultValue=false)]
+        [JsonPropertyName("dataHoraSucesso")]
+        public string DataHoraSucesso { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ListaMensagens
+        /// </summary>
+        [DataMember(Name="listaMensagens", EmitDefaultValue=false)]
+        [JsonPropertyName("listaMensagens")]
+        public List<string> ListaMensagens { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class ClienteBndesResponse {\n");
+            sb.Append("  CdErroInterno: ").Append(CdErroInterno).Append("\n");
+            sb.Append("  ClienteBndes: ").Append(ClienteBndes).Append("\n");
+            sb.Append("  DataHoraFalha: ").Append(DataHoraFalha).Append("\n");
+            sb.Append("  DataHoraSucesso: ").Append(DataHoraSucesso).Append("\n");
+            sb.Append("  ListaMensagens: ").Append(ListaMensagens).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System.Text;
+using System.Text.Json.Serialization;
+using System.Runtime.Serialization;
+namespace VelraLio.Model {
+    [DataContract]
+    public class ParteRelacionadaPesquisaRequest
+    {
+        [DataMember(Name="nrInst", EmitDefaultValue=false)]
+        [JsonPropertyName("nrInst")]
+        public int? NrInst { get; set; }
+        [DataMember(Name="nrCpfCnpj", EmitDefaultValue=false)]
+        [JsonPropertyName("nrCpfCnpj")]
+        public string NrCpfCnpj { get; set; }
+        [DataMember(Name="nrSeq", EmitDefaultValue=false)]
+        [JsonPropertyName("nrSeq")]
+        public int? NrSeq { get; set; }
+        [DataMember(Name="nmRelac", EmitDefaultValue=false)]
+        [JsonPropertyName("nmRelac")]
+        public string NmRelac { get; set; }
+        [DataMember(Name="dtIniRel", EmitDefaultValue=false)]
+        [JsonPropertyName("dtIniRel")]
+        public int? DtIniRel { get; set; }
+        [DataMember(Name="dtFimRel", EmitDefaultValue=false)]
+        [JsonPropertyName("dtFimRel")]
+        public int? DtFimRel { get; set; }
+        
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class ParteRelacionadaPesquisaRequest {\n");
+            
+            sb.Append("  NrInst: ").Append(NrInst).Append("\n");
+            sb.Append("  NrCpfCnpj: ").Append(NrCpfCnpj).Append("\n");
+            sb.Append("  NrSeq: ").Append(NrSeq).Append("\n");
+            sb.Append("  NmRelac: ").Append(NmRelac).Append("\n");
+            sb.Append("  DtIniRel: ").Append(DtIniRel).Append("\n");
+            sb.Append("  DtFimRel: ").Append(DtFimRel).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+    }
+}
