@@ -217,6 +217,16 @@ namespace VelraLio.RestSharp {
 }
 
 namespace VelraLio.RestSharp {
+    public interface IRestResponse
+    {
+        int StatusCode { get; set; }
+        string Content { get; set; }
+        string ErrorMessage { get; set; }
+        IList<Parameter> Headers { get; set; }
+    }
+}
+
+namespace VelraLio.RestSharp {
     public class RestResponse : IRestResponse
     {
         public int StatusCode { get; set; }

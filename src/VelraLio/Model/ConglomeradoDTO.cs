@@ -5,7 +5,6 @@ using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using VelraLio.Client;
 using VelraLio.Model;
 namespace VelraLio.Model
 {

@@ -6,7 +6,6 @@ using System.Text.Json.Serialization;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using VelraLio.Client;
 using VelraLio.Model;
 namespace VelraLio.Model
 {
