@@ -126,7 +126,20 @@ namespace VelraLio.RestSharp {
             {
                 var nvc = restRequest.Parameters.Where(p => p.Type == ParameterType.GetOrPost && p.Value != null)
                     .ToDictionary(a => a.Name, a => a.Value);
-                if (httpRequestMessageMethod == HttpMethod.Post)
+                if (restRequest.Files.Count > 0)
+                {
+                    var multipart = new MultipartFormDataContent();
+                    foreach (var field in nvc)
+                        multipart.Add(new StringContent(field.Value), field.Key);
+                    foreach (var file in restRequest.Files)
+                    {
+                        var part = new ByteArrayContent(file.Writer);
+                        part.Headers.ContentType = System.Net.Http.Headers.MediaTypeHeaderValue.Parse(file.ContentType);
+                        multipart.Add(part, file.Name, file.FileName);
+                    }
+                    httpContent = multipart;
+                }
+                else if (httpRequestMessageMethod == HttpMethod.Post)
                 {
                     httpContent = new FormUrlEncodedContent(nvc);
                 }
@@ -150,7 +163,7 @@ namespace VelraLio.RestSharp {
                 htmr.Headers.Add(header.Name, header.Value);
 
             foreach (var cookie in restRequest.Parameters.Where(p => p.Type == ParameterType.Cookie))
-                htmr.Headers.Add(cookie.Name, cookie.Value);
+                htmr.Headers.Add("Cookie", $"{cookie.Name}={cookie.Value}");
 
             htmr.Content = httpContent;
             return htmr;
@@ -165,9 +178,9 @@ namespace VelraLio.RestSharp {
             {
                 if (param.Value == null) continue;
                 sb.Append(firstWasAdded ? '&' : '?');
-                sb.Append(param.Key);
+                sb.Append(Uri.EscapeDataString(param.Key));
                 sb.Append('=');
-                sb.Append(param.Value);
+                sb.Append(Uri.EscapeDataString(param.Value));
 
                 firstWasAdded = true;
             }
