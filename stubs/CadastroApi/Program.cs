@@ -23,7 +23,8 @@ while (true)
     var request = context.Request;
     var status = 200;
     object answer = null;
-    if (request.Url.AbsolutePath.TrimEnd('/') == "/clientes" && request.HttpMethod == "POST")
+    var isClientes = request.Url.AbsolutePath.TrimEnd('/') == "/clientes";
+    if (isClientes && request.HttpMethod == "POST")
     {
         var insere = JsonSerializer.Deserialize<ClienteInsereRequest>(new StreamReader(request.InputStream).ReadToEnd());
         var agora = DateTime.Now.ToString("s");
@@ -47,7 +48,7 @@ while (true)
             answer = new BaseResponseMultiParam { NrNum = cliente.CdClient, DataHoraSucesso = agora };
         }
     }
-    else if (request.Url.AbsolutePath.TrimEnd('/') == "/clientes" && request.HttpMethod == "GET")
+    else if (isClientes && request.HttpMethod == "GET")
     {
         var nrCpfCnpj = request.QueryString["nrCpfCnpj"];
         var nmClient = request.QueryString["nmClient"];
