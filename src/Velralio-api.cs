@@ -90,10 +90,10 @@ namespace VelraLio.RestSharp {
             handler.ClientCertificateOptions = ClientCertificateOption.Manual;
             handler.AutomaticDecompression = System.Net.DecompressionMethods.All;
 
-            var http = new HttpClient(handler);
+            using var http = new HttpClient(handler);
 
-            var request = CreateRequest(restRequest);
-            var r = await http.SendAsync(request);
+            using var request = CreateRequest(restRequest);
+            using var r = await http.SendAsync(request);
 
             var restResponse = new RestResponse
             {
@@ -149,6 +149,7 @@ namespace VelraLio.RestSharp {
                 }
                 else
                 {
+                    uri = GetUriWithQueryString(uri, nvc);
                     httpContent = new StringContent("", Encoding.UTF8, "application/json");
                 }
             }

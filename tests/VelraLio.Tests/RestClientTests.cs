@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Net.Http.Headers;
+using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using VelraLio.RestSharp;
 using Xunit;
@@ -117,7 +120,7 @@ namespace VelraLio.Tests
         }
 
         [Fact]
-        public async Task Put_WithoutBody_SendsAnEmptyJsonBody()
+        public async Task Put_WithoutBody_SendsParametersInTheQueryAndAnEmptyJsonBody()
         {
             var request = new RestRequest("/clientes/1", Method.PUT);
             request.AddParameter("nmClient", "Maria", ParameterType.GetOrPost);
@@ -127,7 +130,7 @@ namespace VelraLio.Tests
             Assert.Equal("PUT", received.Method);
             Assert.StartsWith("application/json", received.ContentType);
             Assert.Empty(received.Body);
-            Assert.Equal("", received.Url.Query);
+            Assert.Equal("Maria", received.Query["nmClient"]);
         }
 
         [Fact]
@@ -153,6 +156,27 @@ namespace VelraLio.Tests
             Assert.Contains("filename=nota.txt", parts[2].Headers);
             Assert.Contains("Content-Type: text/plain", parts[2].Headers);
             Assert.Equal("ola", Encoding.UTF8.GetString(parts[2].Body));
+        }
+
+        [Fact]
+        public async Task Execute_ClosesItsConnectionOnceTheAnswerIsRead()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            var executing = new RestClient($"http://127.0.0.1:{port}").Execute(new RestRequest("/clientes"));
+            using var connection = await listener.AcceptTcpClientAsync();
+            var stream = connection.GetStream();
+            var buffer = new byte[4096];
+            var request = "";
+            while (!request.Contains("\r\n\r\n"))
+                request += Encoding.ASCII.GetString(buffer, 0, await stream.ReadAsync(buffer));
+            await stream.WriteAsync(Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: 2\r\n\r\nok"));
+
+            Assert.Equal("ok", (await executing).Content);
+            using var timeout = new CancellationTokenSource(TimeSpan.FromSeconds(5));
+            Assert.Equal(0, await stream.ReadAsync(buffer, timeout.Token));
+            listener.Stop();
         }
 
         [Fact]
