@@ -93,15 +93,14 @@ namespace VelraLio.RestSharp {
             using var http = new HttpClient(handler);
 
             using var request = CreateRequest(restRequest);
-            using var r = await http.SendAsync(request);
+            using var response = await http.SendAsync(request);
 
-            var restResponse = new RestResponse
+            return new RestResponse
             {
-                Content = r.Content.ReadAsStringAsync().GetAwaiter().GetResult(),
-                Headers = r.Headers.Select(a => new Parameter { Name = a.Key, Value = a.Value.FirstOrDefault() }).ToList(),
-                StatusCode = r.StatusCode.GetHashCode()
+                Content = await response.Content.ReadAsStringAsync(),
+                Headers = response.Headers.Select(a => new Parameter { Name = a.Key, Value = a.Value.FirstOrDefault() }).ToList(),
+                StatusCode = (int)response.StatusCode
             };
-            return restResponse;
         }
 
         private HttpRequestMessage CreateRequest(RestRequest restRequest)
@@ -158,16 +157,16 @@ namespace VelraLio.RestSharp {
                 httpContent = new StringContent(body.Value, Encoding.Default, body.Name);
             }
 
-            var htmr = new HttpRequestMessage(httpRequestMessageMethod, uri);
+            var request = new HttpRequestMessage(httpRequestMessageMethod, uri);
 
             foreach (var header in restRequest.Parameters.Where(p => p.Type == ParameterType.HttpHeader))
-                htmr.Headers.Add(header.Name, header.Value);
+                request.Headers.Add(header.Name, header.Value);
 
             foreach (var cookie in restRequest.Parameters.Where(p => p.Type == ParameterType.Cookie))
-                htmr.Headers.Add("Cookie", $"{cookie.Name}={cookie.Value}");
+                request.Headers.Add("Cookie", $"{cookie.Name}={cookie.Value}");
 
-            htmr.Content = httpContent;
-            return htmr;
+            request.Content = httpContent;
+            return request;
         }
 
         public static string GetUriWithQueryString(string requestUri, Dictionary<string, string> queryStringParams)
