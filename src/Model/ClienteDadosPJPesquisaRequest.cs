@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Runtime.Serialization;
-using System.Security.Cryptography;
 using System.ComponentModel.DataAnnotations;
 using System.Text.Json.Serialization;
 
