@@ -124,7 +124,7 @@ namespace VelraLio.RestSharp {
             if (body == null)
             {
                 var nvc = restRequest.Parameters.Where(p => p.Type == ParameterType.GetOrPost && p.Value != null)
-                    .ToDictionary(a => a.Name, a => a.Value);
+                    .Select(a => new KeyValuePair<string, string>(a.Name, a.Value)).ToList();
                 if (restRequest.Files.Count > 0)
                 {
                     var multipart = new MultipartFormDataContent();
@@ -169,7 +169,7 @@ namespace VelraLio.RestSharp {
             return request;
         }
 
-        public static string GetUriWithQueryString(string requestUri, Dictionary<string, string> queryStringParams)
+        public static string GetUriWithQueryString(string requestUri, IEnumerable<KeyValuePair<string, string>> queryStringParams)
         {
             bool firstWasAdded = false;
             var sb = new StringBuilder();

@@ -55,6 +55,18 @@ namespace VelraLio.Tests
         }
 
         [Fact]
+        public async Task Get_SendsEveryValueOfARepeatedParameter()
+        {
+            var request = new RestRequest("/clientes");
+            request.AddParameter("nrInst", 1, ParameterType.GetOrPost);
+            request.AddParameter("nrInst", 2, ParameterType.GetOrPost);
+
+            var (received, _) = await Send(request);
+
+            Assert.Equal("?nrInst=1&nrInst=2", received.Url.Query);
+        }
+
+        [Fact]
         public void GetUriWithQueryString_LeavesOutNullValues()
         {
             var uri = RestClient.GetUriWithQueryString("http://h/r",
